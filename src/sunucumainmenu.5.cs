@@ -5,40 +5,10 @@ using System.Collections;
 
 using Firebase.Database;
 
-public class sunucumainmenu : MonoBehaviour
+public partial class sunucumainmenu : MonoBehaviour
 {
 
-	public string sunucubolgemenu;
-	public string sunucubilgimenustring;
-	public int sunucubilgimenuint;
-	public InputField menuregyazkullaniciadi;
-	public InputField menuregyazsifre1;
-	public GameObject baglabaglaniyorbekle;
-	public int randomsifre;
-	public string randomsifrestring;
-	public GameObject baglashowpass;
-	public GameObject baglashowpassbuton;
 
-	public Text odemelimit;
-	public GameObject baglashopsilveryok;
-	public GameObject baglashopurunalindi;
-	public GameObject polisayfa;
-	public Toggle tickonaybitcoin;
-	public GameObject politikaonaylanmadibtc;
-	public GameObject convertmedalyok;
-	public GameObject convertbasarili;
-	public int convertmedalgirx;
-	public int convertmedalgir1;
-	public InputField withdrawbtcgir;
-	public int withdrawbtcgir1; 
-	public InputField withdrawadresgir;
-	public GameObject withdrawgecerligir;
-	public GameObject withdrawbitcoinyok;
-	public GameObject withdrawlimitaltinda;
-	public GameObject withdrawbekleyenvar;
-	public GameObject withdrawbasarili;
-	public GameObject sifreunuttumsayfa;
-	public GameObject surebeklesayfa;
 
 	public IEnumerator menutiklandiregisterx2()
 	{
