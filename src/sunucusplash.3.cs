@@ -7,7 +7,7 @@ public partial class sunucusplash : MonoBehaviour
     public IEnumerator hesapolusturmadandevamx2()
     {
         FirebaseDatabase.DefaultInstance
-            .GetReference($"{sunucubolge}{baglayazkullaniciadi.text}/YARISANSONARAC")
+            .GetReference($"{sunucubolge}{gecicikullaniciadi}/YARISANSONARAC")
             .GetValueAsync().ContinueWith(task => {
                 DataSnapshot snapshot = task.Result;
                 sunucubilgistring = snapshot.GetRawJsonValue();
