@@ -105,7 +105,7 @@ public static class Host
         GameObject named = Engine.sceneObjects.FirstOrDefault(o => o.name == name);
         if (command == "click" && words.Length > 1)
         {
-            Click(words.Skip(1).SelectMany(w => w.Split(' ', StringSplitOptions.RemoveEmptyEntries)).ToArray());
+            Click(line.Split(' ', StringSplitOptions.RemoveEmptyEntries).Skip(1).ToArray());
         }
         else if (command == "type" && named?.GetComponent<InputField>() != null)
         {
