@@ -554,7 +554,7 @@ public partial class sunucumainmenu : MonoBehaviour
 
 	public void politikakapatsayf()
 	{
-		polisayfa.SetActive (true);
+		polisayfa.SetActive (false);
 
 	}
 

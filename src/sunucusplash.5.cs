@@ -160,6 +160,6 @@ public partial class sunucusplash : MonoBehaviour
     }
     public void politikakapatsayf()
     {
-        polisayfa.SetActive(true);
+        polisayfa.SetActive(false);
     }
 }

@@ -208,7 +208,13 @@ public class MenuTests
     public void GuestSignsUpWithTheGuestsAccount()
     {
         ToLogin();
+        Do("open polisayfa", "click politikakapatsayf");
+        Assert.False(Shown("polisayfa"));
         Do("tick tickonaykayitsiz", "click hesapolusturmadandevam", "wait 4");
+        Do("click politikakapatsayf");
+        Assert.False(Shown("polisayfa"));
+        Do("open polisayfa", "click sunucumainmenu politikakapatsayf");
+        Assert.False(Shown("polisayfa"));
         string guest = PlayerPrefs.GetString("sunucukullaniciismi");
         string guestPassword = Account("Sifre", guest);
         SetAccount("Silversayisi", 123456, guest);
