@@ -95,6 +95,7 @@ public static class Host
     //   click [OBJECT] METHOD [ARG]   a public void method of a script (OBJECT where more than one object has it)
     //   type FIELD TEXT | tick FIELD | untick FIELD   an input field or a toggle
     //   open OBJECT | close OBJECT    shows or hides an object (the panels wired straight to buttons)
+    //   network off | network on   takes the device's network away or gives it back
     //   wait SECONDS | show | quit
     public static void Do(string line)
     {
@@ -119,6 +120,10 @@ public static class Host
         {
             named.SetActive(command == "open");
         }
+        else if (command == "network" && (name == "off" || name == "on"))
+        {
+            Application.internetReachability = name == "off" ? NetworkReachability.NotReachable : NetworkReachability.ReachableViaLocalAreaNetwork;
+        }
         else if (command == "wait" && float.TryParse(name, NumberStyles.Float, CultureInfo.InvariantCulture, out float seconds))
         {
             Engine.Run(seconds);
@@ -140,7 +145,7 @@ public static class Host
         }
         else if (command != "")
         {
-            Console.WriteLine("? " + line + "  (click [OBJECT] METHOD [ARG], type FIELD TEXT, tick FIELD, untick FIELD, open OBJECT, close OBJECT, wait SECONDS, show, quit)");
+            Console.WriteLine("? " + line + "  (click [OBJECT] METHOD [ARG], type FIELD TEXT, tick FIELD, untick FIELD, open OBJECT, close OBJECT, network off|on, wait SECONDS, show, quit)");
         }
     }
 

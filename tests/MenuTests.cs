@@ -72,14 +72,14 @@ public class MenuTests
         Assert.Equal("0,00123456", Text("withdrawbtcmiktar"));
         Assert.Equal("0,00000100", Text("baglabtcsayisi"));
         Assert.False(Shown("baglanetyok"));
-        Application.internetReachability = NetworkReachability.NotReachable;
         PlayerPrefs.SetInt("reklamaciliyorbekle", 2);
-        Do("wait 0.1");
+        Do("network off", "wait 0.1");
         Assert.True(Shown("baglanetyok"));
         Assert.True(Shown("baglareklambekle"));
         PlayerPrefs.SetInt("reklamaciliyorbekle", 1);
-        Do("wait 0.1");
+        Do("network on", "wait 0.1");
         Assert.False(Shown("baglareklambekle"));
+        Assert.False(Shown("baglanetyok"));
     }
 
     [Fact]
