@@ -252,6 +252,11 @@ namespace UnityEngine
         {
             DeleteKey(key);
             values[key] = value;
+            Save();
+        }
+
+        static void Save()
+        {
             Directory.CreateDirectory(Application.persistentDataPath);
             File.WriteAllText(file, JsonSerializer.Serialize(store));
         }
@@ -274,8 +279,7 @@ namespace UnityEngine
         public static void DeleteAll()
         {
             store = new Store();
-            Directory.CreateDirectory(Application.persistentDataPath);
-            File.WriteAllText(file, JsonSerializer.Serialize(store));
+            Save();
         }
     }
 
