@@ -4,6 +4,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Firebase;
 using Firebase.Database;
+using Firebase.Extensions;
 using Firebase.Unity.Editor;
 using System;
 
@@ -97,7 +98,7 @@ public class HR_ModificationWheel : MonoBehaviour
 
         FirebaseDatabase.DefaultInstance
         .GetReference(""+sunucubolge + PlayerPrefs.GetString("sunucukullaniciismi") + "" + "/Silversayisi")
-        .GetValueAsync().ContinueWith(task => {
+        .GetValueAsync().ContinueWithOnMainThread(task => {
             DataSnapshot snapshot = task.Result;
             sunucubilgistring = snapshot.GetRawJsonValue();
             Int32.TryParse(sunucubilgistring, out sunucubilgiint);
@@ -128,7 +129,7 @@ public class HR_ModificationWheel : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
                               .GetReference("" + sunucubolge + PlayerPrefs.GetString("sunucukullaniciismi") + "" + "" + "/ARABALAR/TEKER3olanlar")
-                             .GetValueAsync().ContinueWith(task =>
+                             .GetValueAsync().ContinueWithOnMainThread(task =>
                              {
                                  DataSnapshot snapshot = task.Result;
                                  sunucubilgistring = snapshot.GetRawJsonValue();
@@ -374,7 +375,7 @@ public class HR_ModificationWheel : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
                               .GetReference("" + sunucubolge + PlayerPrefs.GetString("sunucukullaniciismi") + "" + "" + "/ARABALAR/TEKER4olanlar")
-                             .GetValueAsync().ContinueWith(task =>
+                             .GetValueAsync().ContinueWithOnMainThread(task =>
                              {
                                  DataSnapshot snapshot = task.Result;
                                  sunucubilgistring = snapshot.GetRawJsonValue();
@@ -620,7 +621,7 @@ public class HR_ModificationWheel : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
                               .GetReference("" + sunucubolge + PlayerPrefs.GetString("sunucukullaniciismi") + "" + "" + "/ARABALAR/TEKER5olanlar")
-                             .GetValueAsync().ContinueWith(task =>
+                             .GetValueAsync().ContinueWithOnMainThread(task =>
                              {
                                  DataSnapshot snapshot = task.Result;
                                  sunucubilgistring = snapshot.GetRawJsonValue();
@@ -866,7 +867,7 @@ public class HR_ModificationWheel : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
                               .GetReference("" + sunucubolge + PlayerPrefs.GetString("sunucukullaniciismi") + "" + "" + "/ARABALAR/TEKER6olanlar")
-                             .GetValueAsync().ContinueWith(task =>
+                             .GetValueAsync().ContinueWithOnMainThread(task =>
                              {
                                  DataSnapshot snapshot = task.Result;
                                  sunucubilgistring = snapshot.GetRawJsonValue();
@@ -1112,7 +1113,7 @@ public class HR_ModificationWheel : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
                               .GetReference("" + sunucubolge + PlayerPrefs.GetString("sunucukullaniciismi") + "" + "" + "/ARABALAR/TEKER7olanlar")
-                             .GetValueAsync().ContinueWith(task =>
+                             .GetValueAsync().ContinueWithOnMainThread(task =>
                              {
                                  DataSnapshot snapshot = task.Result;
                                  sunucubilgistring = snapshot.GetRawJsonValue();
@@ -1358,7 +1359,7 @@ public class HR_ModificationWheel : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
                               .GetReference("" + sunucubolge + PlayerPrefs.GetString("sunucukullaniciismi") + "" + "" + "/ARABALAR/TEKER8olanlar")
-                             .GetValueAsync().ContinueWith(task =>
+                             .GetValueAsync().ContinueWithOnMainThread(task =>
                              {
                                  DataSnapshot snapshot = task.Result;
                                  sunucubilgistring = snapshot.GetRawJsonValue();
@@ -1604,7 +1605,7 @@ public class HR_ModificationWheel : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
                               .GetReference("" + sunucubolge + PlayerPrefs.GetString("sunucukullaniciismi") + "" + "" + "/ARABALAR/TEKER9olanlar")
-                             .GetValueAsync().ContinueWith(task =>
+                             .GetValueAsync().ContinueWithOnMainThread(task =>
                              {
                                  DataSnapshot snapshot = task.Result;
                                  sunucubilgistring = snapshot.GetRawJsonValue();
@@ -1850,7 +1851,7 @@ public class HR_ModificationWheel : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
                               .GetReference("" + sunucubolge + PlayerPrefs.GetString("sunucukullaniciismi") + "" + "" + "/ARABALAR/TEKER10olanlar")
-                             .GetValueAsync().ContinueWith(task =>
+                             .GetValueAsync().ContinueWithOnMainThread(task =>
                              {
                                  DataSnapshot snapshot = task.Result;
                                  sunucubilgistring = snapshot.GetRawJsonValue();
@@ -2096,7 +2097,7 @@ public class HR_ModificationWheel : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
                               .GetReference("" + sunucubolge + PlayerPrefs.GetString("sunucukullaniciismi") + "" + "" + "/ARABALAR/TEKER11olanlar")
-                             .GetValueAsync().ContinueWith(task =>
+                             .GetValueAsync().ContinueWithOnMainThread(task =>
                              {
                                  DataSnapshot snapshot = task.Result;
                                  sunucubilgistring = snapshot.GetRawJsonValue();
@@ -2342,7 +2343,7 @@ public class HR_ModificationWheel : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
                               .GetReference("" + sunucubolge + PlayerPrefs.GetString("sunucukullaniciismi") + "" + "" + "/ARABALAR/TEKER12olanlar")
-                             .GetValueAsync().ContinueWith(task =>
+                             .GetValueAsync().ContinueWithOnMainThread(task =>
                              {
                                  DataSnapshot snapshot = task.Result;
                                  sunucubilgistring = snapshot.GetRawJsonValue();
@@ -2588,7 +2589,7 @@ public class HR_ModificationWheel : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
                               .GetReference("" + sunucubolge + PlayerPrefs.GetString("sunucukullaniciismi") + "" + "" + "/ARABALAR/TEKER13olanlar")
-                             .GetValueAsync().ContinueWith(task =>
+                             .GetValueAsync().ContinueWithOnMainThread(task =>
                              {
                                  DataSnapshot snapshot = task.Result;
                                  sunucubilgistring = snapshot.GetRawJsonValue();

@@ -1,5 +1,6 @@
 using Firebase;
 using Firebase.Database;
+using Firebase.Extensions;
 using System.Collections;
 using UnityEngine;
 using UnityEngine.SceneManagement;
@@ -83,7 +84,7 @@ public partial class sunucumainmenu : MonoBehaviour
 		{
 			baglaodemedurdu.SetActive(value: true);
 		}
-		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Kisamesaj").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Kisamesaj").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result = task.Result;
 			sunucubilgimenustring = result.GetRawJsonValue();
@@ -93,7 +94,7 @@ public partial class sunucumainmenu : MonoBehaviour
 				baglayoneticimesaj.text = sunucubilgimenustring;
 			}
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("KAMPANYAACIK").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("KAMPANYAACIK").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result2 = task.Result;
 			sunucubilgimenustring = result2.GetRawJsonValue();
@@ -107,55 +108,55 @@ public partial class sunucumainmenu : MonoBehaviour
 				indirim10000k.SetActive(value: true);
 			}
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("HABERLER/Haber1").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("HABERLER/Haber1").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result3 = task.Result;
 			sunucubilgimenustring = result3.GetRawJsonValue();
 			haber1yazi.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("HABERLER/Haber2").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("HABERLER/Haber2").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result4 = task.Result;
 			sunucubilgimenustring = result4.GetRawJsonValue();
 			haber2yazi.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("HABERLER/Haber3").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("HABERLER/Haber3").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result5 = task.Result;
 			sunucubilgimenustring = result5.GetRawJsonValue();
 			haber3yazi.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("HABERLER/Haber4").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("HABERLER/Haber4").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result6 = task.Result;
 			sunucubilgimenustring = result6.GetRawJsonValue();
 			haber4yazi.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/BESTbombskor").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/BESTbombskor").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result7 = task.Result;
 			sunucubilgimenustring = result7.GetRawJsonValue();
 			bestskorbomb.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/BESTonewayskor").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/BESTonewayskor").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result8 = task.Result;
 			sunucubilgimenustring = result8.GetRawJsonValue();
 			bestskoroneway.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/BESTtimeskor").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/BESTtimeskor").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result9 = task.Result;
 			sunucubilgimenustring = result9.GetRawJsonValue();
 			bestskortime.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/BESTtwowayskor").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/BESTtwowayskor").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result10 = task.Result;
 			sunucubilgimenustring = result10.GetRawJsonValue();
 			bestskortwoway.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/BESTonewayarac").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/BESTonewayarac").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result11 = task.Result;
 			sunucubilgimenustring = result11.GetRawJsonValue();
@@ -257,7 +258,7 @@ public partial class sunucumainmenu : MonoBehaviour
 				accountonewayarac.sprite = fotoarac23;
 			}
 		});
-		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/BESTtimearac").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/BESTtimearac").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result12 = task.Result;
 			sunucubilgimenustring = result12.GetRawJsonValue();
@@ -359,7 +360,7 @@ public partial class sunucumainmenu : MonoBehaviour
 				accounttimearac.sprite = fotoarac23;
 			}
 		});
-		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/BESTtwowayarac").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/BESTtwowayarac").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result13 = task.Result;
 			sunucubilgimenustring = result13.GetRawJsonValue();
@@ -461,181 +462,181 @@ public partial class sunucumainmenu : MonoBehaviour
 				accounttwowayarac.sprite = fotoarac23;
 			}
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("TOPLAMOYUNCU").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("TOPLAMOYUNCU").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result14 = task.Result;
 			sunucubilgimenustring = result14.GetRawJsonValue();
 			accountoplamplayers.text = "TOTAL PLAYERS: " + sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Refsayiaktif").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Refsayiaktif").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result15 = task.Result;
 			sunucubilgimenustring = result15.GetRawJsonValue();
 			accountreffactive.text = "REFERRERS NUMBER (ACTIVE): " + sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Refsayipasif").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Refsayipasif").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result16 = task.Result;
 			sunucubilgimenustring = result16.GetRawJsonValue();
 			accountreffpassive.text = "REFERRERS NUMBER (PASSIVE): " + sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/BOMB/Siralama1skor").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/BOMB/Siralama1skor").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result17 = task.Result;
 			sunucubilgimenustring = result17.GetRawJsonValue();
 			leaderbombskor1.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/BOMB/Siralama2skor").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/BOMB/Siralama2skor").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result18 = task.Result;
 			sunucubilgimenustring = result18.GetRawJsonValue();
 			leaderbombskor2.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/BOMB/Siralama3skor").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/BOMB/Siralama3skor").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result19 = task.Result;
 			sunucubilgimenustring = result19.GetRawJsonValue();
 			leaderbombskor3.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/ONEWAY/Siralama1skor").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/ONEWAY/Siralama1skor").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result20 = task.Result;
 			sunucubilgimenustring = result20.GetRawJsonValue();
 			leaderonewayskor1.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/ONEWAY/Siralama2skor").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/ONEWAY/Siralama2skor").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result21 = task.Result;
 			sunucubilgimenustring = result21.GetRawJsonValue();
 			leaderonewayskor2.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/ONEWAY/Siralama3skor").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/ONEWAY/Siralama3skor").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result22 = task.Result;
 			sunucubilgimenustring = result22.GetRawJsonValue();
 			leaderonewayskor3.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TWOWAY/Siralama1skor").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TWOWAY/Siralama1skor").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result23 = task.Result;
 			sunucubilgimenustring = result23.GetRawJsonValue();
 			leadertwowayskor1.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TWOWAY/Siralama2skor").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TWOWAY/Siralama2skor").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result24 = task.Result;
 			sunucubilgimenustring = result24.GetRawJsonValue();
 			leadertwowayskor2.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TWOWAY/Siralama3skor").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TWOWAY/Siralama3skor").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result25 = task.Result;
 			sunucubilgimenustring = result25.GetRawJsonValue();
 			leadertwowayskor3.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TIME/Siralama1skor").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TIME/Siralama1skor").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result26 = task.Result;
 			sunucubilgimenustring = result26.GetRawJsonValue();
 			leadertimeskor1.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TIME/Siralama2skor").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TIME/Siralama2skor").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result27 = task.Result;
 			sunucubilgimenustring = result27.GetRawJsonValue();
 			leadertimeskor2.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TIME/Siralama3skor").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TIME/Siralama3skor").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result28 = task.Result;
 			sunucubilgimenustring = result28.GetRawJsonValue();
 			leadertimeskor3.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/BOMB/Siralama1username").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/BOMB/Siralama1username").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result29 = task.Result;
 			sunucubilgimenustring = result29.GetRawJsonValue();
 			sunucubilgimenustring = sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length - 2);
 			leaderbombuser1.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/BOMB/Siralama2username").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/BOMB/Siralama2username").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result30 = task.Result;
 			sunucubilgimenustring = result30.GetRawJsonValue();
 			sunucubilgimenustring = sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length - 2);
 			leaderbombuser2.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/BOMB/Siralama3username").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/BOMB/Siralama3username").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result31 = task.Result;
 			sunucubilgimenustring = result31.GetRawJsonValue();
 			sunucubilgimenustring = sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length - 2);
 			leaderbombuser3.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/ONEWAY/Siralama1username").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/ONEWAY/Siralama1username").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result32 = task.Result;
 			sunucubilgimenustring = result32.GetRawJsonValue();
 			sunucubilgimenustring = sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length - 2);
 			leaderonewayuser1.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/ONEWAY/Siralama2username").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/ONEWAY/Siralama2username").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result33 = task.Result;
 			sunucubilgimenustring = result33.GetRawJsonValue();
 			sunucubilgimenustring = sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length - 2);
 			leaderonewayuser2.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/ONEWAY/Siralama3username").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/ONEWAY/Siralama3username").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result34 = task.Result;
 			sunucubilgimenustring = result34.GetRawJsonValue();
 			sunucubilgimenustring = sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length - 2);
 			leaderonewayuser3.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TIME/Siralama1username").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TIME/Siralama1username").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result35 = task.Result;
 			sunucubilgimenustring = result35.GetRawJsonValue();
 			sunucubilgimenustring = sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length - 2);
 			leadertimeuser1.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TIME/Siralama2username").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TIME/Siralama2username").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result36 = task.Result;
 			sunucubilgimenustring = result36.GetRawJsonValue();
 			sunucubilgimenustring = sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length - 2);
 			leadertimeuser2.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TIME/Siralama3username").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TIME/Siralama3username").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result37 = task.Result;
 			sunucubilgimenustring = result37.GetRawJsonValue();
 			sunucubilgimenustring = sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length - 2);
 			leadertimeuser3.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TWOWAY/Siralama1username").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TWOWAY/Siralama1username").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result38 = task.Result;
 			sunucubilgimenustring = result38.GetRawJsonValue();
 			sunucubilgimenustring = sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length - 2);
 			leadertwowayuser1.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TWOWAY/Siralama2username").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TWOWAY/Siralama2username").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result39 = task.Result;
 			sunucubilgimenustring = result39.GetRawJsonValue();
 			sunucubilgimenustring = sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length - 2);
 			leadertwowayuser2.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TWOWAY/Siralama3username").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TWOWAY/Siralama3username").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result40 = task.Result;
 			sunucubilgimenustring = result40.GetRawJsonValue();
 			sunucubilgimenustring = sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length - 2);
 			leadertwowayuser3.text = sunucubilgimenustring;
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/ONEWAY/Siralama1arac").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/ONEWAY/Siralama1arac").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result41 = task.Result;
 			sunucubilgimenustring = result41.GetRawJsonValue();
@@ -737,7 +738,7 @@ public partial class sunucumainmenu : MonoBehaviour
 				leaderonewayarac1.sprite = fotoarac23;
 			}
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/ONEWAY/Siralama2arac").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/ONEWAY/Siralama2arac").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result42 = task.Result;
 			sunucubilgimenustring = result42.GetRawJsonValue();
@@ -839,7 +840,7 @@ public partial class sunucumainmenu : MonoBehaviour
 				leaderonewayarac2.sprite = fotoarac23;
 			}
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/ONEWAY/Siralama3arac").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/ONEWAY/Siralama3arac").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result43 = task.Result;
 			sunucubilgimenustring = result43.GetRawJsonValue();
@@ -941,7 +942,7 @@ public partial class sunucumainmenu : MonoBehaviour
 				leaderonewayarac3.sprite = fotoarac23;
 			}
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TIME/Siralama1arac").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TIME/Siralama1arac").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result44 = task.Result;
 			sunucubilgimenustring = result44.GetRawJsonValue();
@@ -1043,7 +1044,7 @@ public partial class sunucumainmenu : MonoBehaviour
 				leadertimearac1.sprite = fotoarac23;
 			}
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TIME/Siralama2arac").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TIME/Siralama2arac").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result45 = task.Result;
 			sunucubilgimenustring = result45.GetRawJsonValue();
@@ -1145,7 +1146,7 @@ public partial class sunucumainmenu : MonoBehaviour
 				leadertimearac2.sprite = fotoarac23;
 			}
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TIME/Siralama3arac").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TIME/Siralama3arac").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result46 = task.Result;
 			sunucubilgimenustring = result46.GetRawJsonValue();
@@ -1247,7 +1248,7 @@ public partial class sunucumainmenu : MonoBehaviour
 				leadertimearac3.sprite = fotoarac23;
 			}
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TWOWAY/Siralama1arac").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TWOWAY/Siralama1arac").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result47 = task.Result;
 			sunucubilgimenustring = result47.GetRawJsonValue();
@@ -1349,7 +1350,7 @@ public partial class sunucumainmenu : MonoBehaviour
 				leadertwowayarac1.sprite = fotoarac23;
 			}
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TWOWAY/Siralama2arac").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TWOWAY/Siralama2arac").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result48 = task.Result;
 			sunucubilgimenustring = result48.GetRawJsonValue();
@@ -1451,7 +1452,7 @@ public partial class sunucumainmenu : MonoBehaviour
 				leadertwowayarac2.sprite = fotoarac23;
 			}
 		});
-		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TWOWAY/Siralama3arac").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference("YARISMAKAZANANLAR/TWOWAY/Siralama3arac").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result49 = task.Result;
 			sunucubilgimenustring = result49.GetRawJsonValue();
@@ -1553,14 +1554,14 @@ public partial class sunucumainmenu : MonoBehaviour
 				leadertwowayarac3.sprite = fotoarac23;
 			}
 		});
-		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/BTCsayisi").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/BTCsayisi").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result50 = task.Result;
 			sunucubilgimenustring = result50.GetRawJsonValue();
 			int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
 			PlayerPrefs.SetInt("BTCsayisi", sunucubilgimenuint);
 		});
-		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Medalsayisi").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Medalsayisi").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result51 = task.Result;
 			sunucubilgimenustring = result51.GetRawJsonValue();
@@ -1576,42 +1577,42 @@ public partial class sunucumainmenu : MonoBehaviour
 				PlayerPrefs.SetInt("Medalsayisi", sunucubilgimenuint);
 			}
 		});
-		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Medalx2sayisi").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Medalx2sayisi").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result52 = task.Result;
 			sunucubilgimenustring = result52.GetRawJsonValue();
 			int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
 			PlayerPrefs.SetInt("Medalx2sayisi", sunucubilgimenuint);
 		});
-		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Medalx4sayisi").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Medalx4sayisi").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result53 = task.Result;
 			sunucubilgimenustring = result53.GetRawJsonValue();
 			int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
 			PlayerPrefs.SetInt("Medalx4sayisi", sunucubilgimenuint);
 		});
-		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Nossayisi").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Nossayisi").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result54 = task.Result;
 			sunucubilgimenustring = result54.GetRawJsonValue();
 			int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
 			PlayerPrefs.SetInt("Nossayisi", sunucubilgimenuint);
 		});
-		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Silversayisi").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Silversayisi").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result55 = task.Result;
 			sunucubilgimenustring = result55.GetRawJsonValue();
 			int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
 			PlayerPrefs.SetInt("Currency", sunucubilgimenuint);
 		});
-		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Silverx2sayisi").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Silverx2sayisi").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result56 = task.Result;
 			sunucubilgimenustring = result56.GetRawJsonValue();
 			int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
 			PlayerPrefs.SetInt("Silverx2sayisi", sunucubilgimenuint);
 		});
-		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Silverx4sayisi").GetValueAsync().ContinueWith(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
+		FirebaseDatabase.DefaultInstance.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Silverx4sayisi").GetValueAsync().ContinueWithOnMainThread(delegate(System.Threading.Tasks.Task<DataSnapshot> task)
 		{
 			DataSnapshot result57 = task.Result;
 			sunucubilgimenustring = result57.GetRawJsonValue();

@@ -1,5 +1,6 @@
 using Firebase;
 using Firebase.Database;
+using Firebase.Extensions;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -222,7 +223,7 @@ public partial class sunucumainmenu : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
               .GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Silversayisi")
-                  .GetValueAsync().ContinueWith(task =>
+                  .GetValueAsync().ContinueWithOnMainThread(task =>
                   {
                       DataSnapshot snapshot = task.Result;
                       sunucubilgimenustring = snapshot.GetRawJsonValue();
@@ -243,7 +244,7 @@ public partial class sunucumainmenu : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
               .GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Silversayisi")
-                  .GetValueAsync().ContinueWith(task =>
+                  .GetValueAsync().ContinueWithOnMainThread(task =>
                   {
                       DataSnapshot snapshot = task.Result;
                       sunucubilgimenustring = snapshot.GetRawJsonValue();
@@ -269,7 +270,7 @@ public partial class sunucumainmenu : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
               .GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Silversayisi")
-                  .GetValueAsync().ContinueWith(task =>
+                  .GetValueAsync().ContinueWithOnMainThread(task =>
                   {
                       DataSnapshot snapshot = task.Result;
                       sunucubilgimenustring = snapshot.GetRawJsonValue();
@@ -290,7 +291,7 @@ public partial class sunucumainmenu : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
               .GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Silversayisi")
-                  .GetValueAsync().ContinueWith(task =>
+                  .GetValueAsync().ContinueWithOnMainThread(task =>
                   {
                       DataSnapshot snapshot = task.Result;
                       sunucubilgimenustring = snapshot.GetRawJsonValue();
@@ -316,7 +317,7 @@ public partial class sunucumainmenu : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
               .GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Silversayisi")
-                  .GetValueAsync().ContinueWith(task =>
+                  .GetValueAsync().ContinueWithOnMainThread(task =>
                   {
                       DataSnapshot snapshot = task.Result;
                       sunucubilgimenustring = snapshot.GetRawJsonValue();
@@ -337,7 +338,7 @@ public partial class sunucumainmenu : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
               .GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Silversayisi")
-                  .GetValueAsync().ContinueWith(task =>
+                  .GetValueAsync().ContinueWithOnMainThread(task =>
                   {
                       DataSnapshot snapshot = task.Result;
                       sunucubilgimenustring = snapshot.GetRawJsonValue();
@@ -363,7 +364,7 @@ public partial class sunucumainmenu : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
               .GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Silversayisi")
-                  .GetValueAsync().ContinueWith(task =>
+                  .GetValueAsync().ContinueWithOnMainThread(task =>
                   {
                       DataSnapshot snapshot = task.Result;
                       sunucubilgimenustring = snapshot.GetRawJsonValue();
@@ -384,7 +385,7 @@ public partial class sunucumainmenu : MonoBehaviour
         {
             FirebaseDatabase.DefaultInstance
               .GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi") + "/Silversayisi")
-                  .GetValueAsync().ContinueWith(task =>
+                  .GetValueAsync().ContinueWithOnMainThread(task =>
                   {
                       DataSnapshot snapshot = task.Result;
                       sunucubilgimenustring = snapshot.GetRawJsonValue();
@@ -439,7 +440,7 @@ public partial class sunucumainmenu : MonoBehaviour
             baglabaglaniyorbekle.SetActive(true);
             FirebaseDatabase.DefaultInstance
                     .GetReference(sunucubolgemenu + menulogyazkullaniciadi.text + "/Sifre")
-                        .GetValueAsync().ContinueWith(task =>
+                        .GetValueAsync().ContinueWithOnMainThread(task =>
                         {
                             DataSnapshot snapshot = task.Result;
                             sunucubilgimenustring = snapshot.GetRawJsonValue();
@@ -540,7 +541,7 @@ public partial class sunucumainmenu : MonoBehaviour
                 baglabaglaniyorbekle.SetActive(true);
                 FirebaseDatabase.DefaultInstance
                     .GetReference(sunucubolgemenu + menuregyazkullaniciadi.text + "/YARISANSONARAC")
-                        .GetValueAsync().ContinueWith(task =>
+                        .GetValueAsync().ContinueWithOnMainThread(task =>
                         {
                             DataSnapshot snapshot = task.Result;
                             sunucubilgimenustring = snapshot.GetRawJsonValue();

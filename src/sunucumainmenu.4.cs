@@ -8,6 +8,7 @@ using System.Text;
 using System.Security.Cryptography;
 using UnityEngine.Networking;
 using Firebase.Database;
+using Firebase.Extensions;
 using Stores;
 
 public partial class sunucumainmenu : MonoBehaviour {
@@ -16,7 +17,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 	{
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/Silversayisi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -25,7 +26,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 		
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/Medalsayisi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -34,7 +35,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 		
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/BTCsayisi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -43,7 +44,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/Silverx2sayisi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -52,7 +53,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/Silverx4sayisi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -61,7 +62,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/Medalx2sayisi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -70,7 +71,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/Medalx4sayisi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -79,7 +80,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/Nossayisi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -88,7 +89,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/Kisamesaj")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -97,7 +98,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/HarcadigiDOLAR")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -106,7 +107,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/Sifre")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -115,7 +116,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/Hesaptarihi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -124,7 +125,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/Hesapbloklu")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -133,7 +134,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/Refsahibi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -142,7 +143,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/Refsayiaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -151,7 +152,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/Refsayipasif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -162,7 +163,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 		
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/BESTonewayskor")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -171,7 +172,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/BESTonewayarac")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -180,7 +181,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/BESTtwowayskor")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -189,7 +190,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/BESTtwowayarac")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -198,7 +199,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/BESTtimeskor")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -207,7 +208,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/BESTtimearac")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -216,7 +217,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/BESTbombskor")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -225,7 +226,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/BESTbombarac")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -234,7 +235,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/YARISANSONARAC")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -244,7 +245,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/TEKER1olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -253,7 +254,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/TEKER2olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -262,7 +263,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/TEKER3olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -271,7 +272,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/TEKER4olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -280,7 +281,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/TEKER5olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -289,7 +290,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/TEKER6olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -298,7 +299,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/TEKER7olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -307,7 +308,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/TEKER8olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -316,7 +317,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/TEKER9olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -325,7 +326,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/TEKER10olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -334,7 +335,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/TEKER11olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -343,7 +344,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/TEKER12olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -352,7 +353,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/TEKER13olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -361,7 +362,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/RENK1olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -370,7 +371,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/RENK2olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -379,7 +380,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/RENK3olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -388,7 +389,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/RENK4olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -397,7 +398,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/RENK5olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -406,7 +407,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/RENK6olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -415,7 +416,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/RENK7olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -424,7 +425,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/RENK8olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -433,7 +434,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/RENK9olanlar")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				sunucubilgimenustring=sunucubilgimenustring.Substring(1, sunucubilgimenustring.Length-2);
@@ -442,7 +443,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA1/ARABA1alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -451,7 +452,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA1/ARABA1hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -460,7 +461,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA1/ARABA1donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -469,7 +470,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA1/ARABA1fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -478,7 +479,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA1/ARABA1tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -487,7 +488,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA1/ARABA1sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -496,7 +497,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA1/ARABA1nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -505,7 +506,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA2/ARABA2alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -514,7 +515,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA2/ARABA2hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -523,7 +524,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA2/ARABA2donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -532,7 +533,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA2/ARABA2fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -541,7 +542,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA2/ARABA2tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -550,7 +551,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA2/ARABA2sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -559,7 +560,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA2/ARABA2nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -568,7 +569,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA3/ARABA3alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -577,7 +578,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA3/ARABA3hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -586,7 +587,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA3/ARABA3donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -595,7 +596,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA3/ARABA3fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -604,7 +605,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA3/ARABA3tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -613,7 +614,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA3/ARABA3sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -622,7 +623,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA3/ARABA3nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -631,7 +632,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA4/ARABA4alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -640,7 +641,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA4/ARABA4hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -649,7 +650,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA4/ARABA4donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -658,7 +659,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA4/ARABA4fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -667,7 +668,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA4/ARABA4tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -676,7 +677,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA4/ARABA4sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -685,7 +686,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA4/ARABA4nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -694,7 +695,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA5/ARABA5alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -703,7 +704,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA5/ARABA5hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -712,7 +713,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA5/ARABA5donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -721,7 +722,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA5/ARABA5fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -730,7 +731,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA5/ARABA5tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -739,7 +740,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA5/ARABA5sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -748,7 +749,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA5/ARABA5nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -757,7 +758,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA6/ARABA6alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -766,7 +767,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA6/ARABA6hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -775,7 +776,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA6/ARABA6donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -784,7 +785,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA6/ARABA6fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -793,7 +794,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA6/ARABA6tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -802,7 +803,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA6/ARABA6sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -811,7 +812,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA6/ARABA6nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -820,7 +821,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA7/ARABA7alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -829,7 +830,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA7/ARABA7hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -838,7 +839,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA7/ARABA7donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -847,7 +848,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA7/ARABA7fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -856,7 +857,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA7/ARABA7tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -865,7 +866,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA7/ARABA7sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -874,7 +875,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA7/ARABA7nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -883,7 +884,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA8/ARABA8alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -892,7 +893,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA8/ARABA8hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -901,7 +902,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA8/ARABA8donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -910,7 +911,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA8/ARABA8fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -919,7 +920,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA8/ARABA8tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -928,7 +929,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA8/ARABA8sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -937,7 +938,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA8/ARABA8nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -946,7 +947,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA9/ARABA9alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -955,7 +956,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA9/ARABA9hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -964,7 +965,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA9/ARABA9donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -973,7 +974,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA9/ARABA9fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -982,7 +983,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA9/ARABA9tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -991,7 +992,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA9/ARABA9sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1000,7 +1001,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA9/ARABA9nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1009,7 +1010,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA10/ARABA10alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1018,7 +1019,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA10/ARABA10hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1027,7 +1028,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA10/ARABA10donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1036,7 +1037,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA10/ARABA10fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1045,7 +1046,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA10/ARABA10tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1054,7 +1055,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA10/ARABA10sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1063,7 +1064,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA10/ARABA10nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1072,7 +1073,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA11/ARABA11alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1081,7 +1082,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA11/ARABA11hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1090,7 +1091,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA11/ARABA11donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1099,7 +1100,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA11/ARABA11fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1108,7 +1109,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA11/ARABA11tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1117,7 +1118,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA11/ARABA11sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1126,7 +1127,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA11/ARABA11nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1135,7 +1136,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA12/ARABA12alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1144,7 +1145,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA12/ARABA12hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1153,7 +1154,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA12/ARABA12donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1162,7 +1163,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA12/ARABA12fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1171,7 +1172,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA12/ARABA12tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1180,7 +1181,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA12/ARABA12sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1189,7 +1190,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA12/ARABA12nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1198,7 +1199,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA13/ARABA13alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1207,7 +1208,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA13/ARABA13hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1216,7 +1217,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA13/ARABA13donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1225,7 +1226,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA13/ARABA13fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1234,7 +1235,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA13/ARABA13tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1243,7 +1244,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA13/ARABA13sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1252,7 +1253,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA13/ARABA13nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1261,7 +1262,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA14/ARABA14alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1270,7 +1271,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA14/ARABA14hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1279,7 +1280,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA14/ARABA14donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1288,7 +1289,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA14/ARABA14fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1297,7 +1298,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA14/ARABA14tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1306,7 +1307,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA14/ARABA14sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1315,7 +1316,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA14/ARABA14nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1324,7 +1325,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA15/ARABA15alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1333,7 +1334,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA15/ARABA15hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1342,7 +1343,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA15/ARABA15donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1351,7 +1352,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA15/ARABA15fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1360,7 +1361,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA15/ARABA15tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1369,7 +1370,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA15/ARABA15sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1378,7 +1379,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA15/ARABA15nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1387,7 +1388,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA16/ARABA16alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1396,7 +1397,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA16/ARABA16hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1405,7 +1406,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA16/ARABA16donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1414,7 +1415,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA16/ARABA16fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1423,7 +1424,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA16/ARABA16tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1432,7 +1433,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA16/ARABA16sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1441,7 +1442,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA16/ARABA16nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1450,7 +1451,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA17/ARABA17alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1459,7 +1460,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA17/ARABA17hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1468,7 +1469,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA17/ARABA17donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1477,7 +1478,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA17/ARABA17fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1486,7 +1487,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA17/ARABA17tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1495,7 +1496,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA17/ARABA17sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1504,7 +1505,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA17/ARABA17nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1513,7 +1514,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA18/ARABA18alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1522,7 +1523,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA18/ARABA18hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1531,7 +1532,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA18/ARABA18donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1540,7 +1541,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA18/ARABA18fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1549,7 +1550,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA18/ARABA18tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1558,7 +1559,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA18/ARABA18sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1567,7 +1568,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA18/ARABA18nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1576,7 +1577,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA19/ARABA19alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1585,7 +1586,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA19/ARABA19hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1594,7 +1595,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA19/ARABA19donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1603,7 +1604,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA19/ARABA19fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1612,7 +1613,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA19/ARABA19tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1621,7 +1622,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA19/ARABA19sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1630,7 +1631,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA19/ARABA19nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1639,7 +1640,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA20/ARABA20alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1648,7 +1649,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA20/ARABA20hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1657,7 +1658,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA20/ARABA20donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1666,7 +1667,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA20/ARABA20fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1675,7 +1676,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA20/ARABA20tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1684,7 +1685,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA20/ARABA20sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1693,7 +1694,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA20/ARABA20nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1702,7 +1703,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA21/ARABA21alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1711,7 +1712,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA21/ARABA21hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1720,7 +1721,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA21/ARABA21donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1729,7 +1730,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA21/ARABA21fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1738,7 +1739,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA21/ARABA21tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1747,7 +1748,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA21/ARABA21sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1756,7 +1757,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA21/ARABA21nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1765,7 +1766,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA22/ARABA22alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1774,7 +1775,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA22/ARABA22hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1783,7 +1784,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA22/ARABA22donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1792,7 +1793,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA22/ARABA22fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1801,7 +1802,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA22/ARABA22tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1810,7 +1811,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA22/ARABA22sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1819,7 +1820,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA22/ARABA22nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1828,7 +1829,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA23/ARABA23alindi")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1837,7 +1838,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA23/ARABA23hiz")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1846,7 +1847,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA23/ARABA23donus")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1855,7 +1856,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA23/ARABA23fren")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1864,7 +1865,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA23/ARABA23tekersecili")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1873,7 +1874,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA23/ARABA23sirenaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -1882,7 +1883,7 @@ public partial class sunucumainmenu : MonoBehaviour {
 
 		FirebaseDatabase.DefaultInstance
 			.GetReference(sunucubolgemenu + PlayerPrefs.GetString("sunucukullaniciismi")+"/ARABALAR/ARABA23/ARABA23nosaktif")
-				.GetValueAsync().ContinueWith(task => {
+				.GetValueAsync().ContinueWithOnMainThread(task => {
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				int.TryParse(sunucubilgimenustring, out sunucubilgimenuint);

@@ -4,6 +4,7 @@ using UnityEngine.UI;
 using System.Collections;
 
 using Firebase.Database;
+using Firebase.Extensions;
 
 public partial class sunucumainmenu : MonoBehaviour
 {
@@ -38,7 +39,7 @@ public partial class sunucumainmenu : MonoBehaviour
 	{
 		
 		baglabaglaniyorbekle.SetActive (true);
-		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWith (task => { 
+		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
 			DataSnapshot snapshot = task.Result;
@@ -67,7 +68,7 @@ public partial class sunucumainmenu : MonoBehaviour
 
 	public IEnumerator nosal1x()
 	{
-		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Nossayisi").GetValueAsync ().ContinueWith (task => { 
+		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Nossayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
 			DataSnapshot snapshot = task.Result;
@@ -87,7 +88,7 @@ public partial class sunucumainmenu : MonoBehaviour
 	{
 		
 		baglabaglaniyorbekle.SetActive (true);
-		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWith (task => { 
+		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
 			DataSnapshot snapshot = task.Result;
@@ -116,7 +117,7 @@ public partial class sunucumainmenu : MonoBehaviour
 	
 	public IEnumerator nosal2x()
 	{
-		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Nossayisi").GetValueAsync ().ContinueWith (task => { 
+		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Nossayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
 			DataSnapshot snapshot = task.Result;
@@ -136,7 +137,7 @@ public partial class sunucumainmenu : MonoBehaviour
 	{
 		
 		baglabaglaniyorbekle.SetActive (true);
-		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWith (task => { 
+		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
 			DataSnapshot snapshot = task.Result;
@@ -164,7 +165,7 @@ public partial class sunucumainmenu : MonoBehaviour
 	
 	public IEnumerator nosal3x()
 	{
-		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Nossayisi").GetValueAsync ().ContinueWith (task => { 
+		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Nossayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
 			DataSnapshot snapshot = task.Result;
@@ -184,7 +185,7 @@ public partial class sunucumainmenu : MonoBehaviour
 	{
 		
 		baglabaglaniyorbekle.SetActive (true);
-		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWith (task => { 
+		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
 			DataSnapshot snapshot = task.Result;
@@ -212,7 +213,7 @@ public partial class sunucumainmenu : MonoBehaviour
 	
 	public IEnumerator nosal4x()
 	{
-		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Nossayisi").GetValueAsync ().ContinueWith (task => { 
+		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Nossayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
 			DataSnapshot snapshot = task.Result;
@@ -234,7 +235,7 @@ public partial class sunucumainmenu : MonoBehaviour
 	{
 		
 		baglabaglaniyorbekle.SetActive (true);
-		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWith (task => { 
+		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
 			DataSnapshot snapshot = task.Result;
@@ -262,7 +263,7 @@ public partial class sunucumainmenu : MonoBehaviour
 	
 	public IEnumerator silverx2sayx()
 	{
-		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silverx2sayisi").GetValueAsync ().ContinueWith (task => { 
+		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silverx2sayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
 			DataSnapshot snapshot = task.Result;
@@ -282,7 +283,7 @@ public partial class sunucumainmenu : MonoBehaviour
 	{
 		
 		baglabaglaniyorbekle.SetActive (true);
-		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWith (task => { 
+		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
 			DataSnapshot snapshot = task.Result;
@@ -310,7 +311,7 @@ public partial class sunucumainmenu : MonoBehaviour
 	
 	public IEnumerator silverx4sayx()
 	{
-		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silverx4sayisi").GetValueAsync ().ContinueWith (task => { 
+		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silverx4sayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
 			DataSnapshot snapshot = task.Result;
@@ -331,7 +332,7 @@ public partial class sunucumainmenu : MonoBehaviour
 	{
 		
 		baglabaglaniyorbekle.SetActive (true);
-		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWith (task => { 
+		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
 			DataSnapshot snapshot = task.Result;
@@ -359,7 +360,7 @@ public partial class sunucumainmenu : MonoBehaviour
 	
 	public IEnumerator medalx2sayx()
 	{
-		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Medalx2sayisi").GetValueAsync ().ContinueWith (task => { 
+		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Medalx2sayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
 			DataSnapshot snapshot = task.Result;
@@ -379,7 +380,7 @@ public partial class sunucumainmenu : MonoBehaviour
 	{
 		
 		baglabaglaniyorbekle.SetActive (true);
-		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWith (task => { 
+		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
 			DataSnapshot snapshot = task.Result;
@@ -407,7 +408,7 @@ public partial class sunucumainmenu : MonoBehaviour
 	
 	public IEnumerator medalx4sayx()
 	{
-		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Medalx4sayisi").GetValueAsync ().ContinueWith (task => { 
+		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Medalx4sayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
 			DataSnapshot snapshot = task.Result;
@@ -429,7 +430,7 @@ public partial class sunucumainmenu : MonoBehaviour
 		{
 			baglabaglaniyorbekle.SetActive (true);
 
-			FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Medalsayisi").GetValueAsync ().ContinueWith (task => { 
+			FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Medalsayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 
 
 				DataSnapshot snapshot = task.Result;
@@ -456,7 +457,7 @@ public partial class sunucumainmenu : MonoBehaviour
 
 	public IEnumerator btcislemconvertx()
 	{
-		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/BTCsayisi").GetValueAsync ().ContinueWith (task => { 
+		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/BTCsayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
 			DataSnapshot snapshot = task.Result;
@@ -484,7 +485,7 @@ public partial class sunucumainmenu : MonoBehaviour
 		{
 			if(tickonaybitcoin.isOn)
 			{
-				FirebaseDatabase.DefaultInstance.GetReference ("ODEMELER/" + PlayerPrefs.GetString ("sunucukullaniciismi") + "/BTCmiktari").GetValueAsync ().ContinueWith (task => { 
+				FirebaseDatabase.DefaultInstance.GetReference ("ODEMELER/" + PlayerPrefs.GetString ("sunucukullaniciismi") + "/BTCmiktari").GetValueAsync ().ContinueWithOnMainThread (task => { 
 					
 					
 					DataSnapshot snapshot = task.Result;
@@ -516,7 +517,7 @@ public partial class sunucumainmenu : MonoBehaviour
 
 	public IEnumerator btcislemwithdrawx()
 	{
-		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/BTCsayisi").GetValueAsync ().ContinueWith (task => { 
+		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/BTCsayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
 			DataSnapshot snapshot = task.Result;

@@ -5,6 +5,7 @@ using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using Firebase;
 using Firebase.Database;
+using Firebase.Extensions;
 using UnityEngine.Purchasing;
 
 public partial class sunucusplash : MonoBehaviour
@@ -21,7 +22,7 @@ public partial class sunucusplash : MonoBehaviour
                     loadingicon.SetActive(true);
                     yazi1.text = "PLEASE WAIT...";
                     yazi2.text = "CREATING YOUR ACCOUNT...";
-                    FirebaseDatabase.DefaultInstance.GetReference(sunucubolge + baglayazkullaniciadi.text + "/" + "YARISANSONARAC").GetValueAsync().ContinueWith(task =>
+                    FirebaseDatabase.DefaultInstance.GetReference(sunucubolge + baglayazkullaniciadi.text + "/" + "YARISANSONARAC").GetValueAsync().ContinueWithOnMainThread(task =>
                     {
                         DataSnapshot snapshot = task.Result;
                         sunucubilgistring = snapshot.GetRawJsonValue();

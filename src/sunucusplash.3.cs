@@ -1,5 +1,6 @@
 using System.Collections;
 using Firebase.Database;
+using Firebase.Extensions;
 using UnityEngine;
 
 public partial class sunucusplash : MonoBehaviour
@@ -8,7 +9,7 @@ public partial class sunucusplash : MonoBehaviour
     {
         FirebaseDatabase.DefaultInstance
             .GetReference($"{sunucubolge}{gecicikullaniciadi}/YARISANSONARAC")
-            .GetValueAsync().ContinueWith(task => {
+            .GetValueAsync().ContinueWithOnMainThread(task => {
                 DataSnapshot snapshot = task.Result;
                 sunucubilgistring = snapshot.GetRawJsonValue();
 

@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections;
 using Firebase.Database;
+using Firebase.Extensions;
 using System;
 using System.Threading.Tasks;
 
@@ -26,7 +27,7 @@ public partial class sunucusplash : MonoBehaviour
         sunucuayar("HAFTAODUL2", "haftaodul2", true);
         sunucuayar("HAFTAODUL3", "haftaodul3", true);
         sunucuayar("ODEMEBTCORAN", "odemebtcoran", false);
-        sunucuayar("ODEMELIMIT", "odemelimit", false).ContinueWith(task => {
+        sunucuayar("ODEMELIMIT", "odemelimit", false).ContinueWithOnMainThread(task => {
             StartCoroutine(otomatikgirisyapildix());
         });
         StartCoroutine(refaktifekle());
@@ -36,7 +37,7 @@ public partial class sunucusplash : MonoBehaviour
     // Reads one value of the database into PlayerPrefs: a number, or a text without its quotes.
     Task sunucuayar(string yol, string anahtar, bool yazi)
     {
-        return FirebaseDatabase.DefaultInstance.GetReference(yol).GetValueAsync().ContinueWith(task => {
+        return FirebaseDatabase.DefaultInstance.GetReference(yol).GetValueAsync().ContinueWithOnMainThread(task => {
             DataSnapshot snapshot = task.Result;
             sunucubilgistring = snapshot.GetRawJsonValue();
             if (yazi)
@@ -53,7 +54,7 @@ public partial class sunucusplash : MonoBehaviour
 
     public IEnumerator registertiklandix1()
     {
-        FirebaseDatabase.DefaultInstance.GetReference(sunucubolge + baglayazreferrername.text + "/Refsayipasif").GetValueAsync().ContinueWith(task => {
+        FirebaseDatabase.DefaultInstance.GetReference(sunucubolge + baglayazreferrername.text + "/Refsayipasif").GetValueAsync().ContinueWithOnMainThread(task => {
             DataSnapshot snapshot = task.Result;
             sunucubilgistring = snapshot.GetRawJsonValue();
             int.TryParse(sunucubilgistring, out sunucubilgiint);
@@ -107,7 +108,7 @@ public partial class sunucusplash : MonoBehaviour
 
     public IEnumerator refaktifekle()
     {
-        FirebaseDatabase.DefaultInstance.GetReference(sunucubolge + PlayerPrefs.GetString("sunucukullaniciismi") + "/Refsahibi").GetValueAsync().ContinueWith(task => {
+        FirebaseDatabase.DefaultInstance.GetReference(sunucubolge + PlayerPrefs.GetString("sunucukullaniciismi") + "/Refsahibi").GetValueAsync().ContinueWithOnMainThread(task => {
             DataSnapshot snapshot = task.Result;
             sunucubilgistringref = snapshot.GetRawJsonValue();
             if (sunucubilgistringref != null)
@@ -125,7 +126,7 @@ public partial class sunucusplash : MonoBehaviour
 
     public IEnumerator refaktifeklex()
     {
-        FirebaseDatabase.DefaultInstance.GetReference(sunucubolge + sunucubilgistringref + "/Refsayiaktif").GetValueAsync().ContinueWith(task => {
+        FirebaseDatabase.DefaultInstance.GetReference(sunucubolge + sunucubilgistringref + "/Refsayiaktif").GetValueAsync().ContinueWithOnMainThread(task => {
             DataSnapshot snapshot = task.Result;
             sunucubilgistring = snapshot.GetRawJsonValue();
             int.TryParse(sunucubilgistring, out sunucubilgiint);
@@ -137,7 +138,7 @@ public partial class sunucusplash : MonoBehaviour
     }
     public IEnumerator refaktifeklexx()
     {
-        FirebaseDatabase.DefaultInstance.GetReference(sunucubolge + sunucubilgistringref + "/Silversayisi").GetValueAsync().ContinueWith(task => {
+        FirebaseDatabase.DefaultInstance.GetReference(sunucubolge + sunucubilgistringref + "/Silversayisi").GetValueAsync().ContinueWithOnMainThread(task => {
             DataSnapshot snapshot = task.Result;
             sunucubilgistring = snapshot.GetRawJsonValue();
             int.TryParse(sunucubilgistring, out sunucubilgiint);

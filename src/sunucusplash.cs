@@ -6,6 +6,7 @@ using UnityEngine.UI;
 using Firebase;
 using Firebase.Unity.Editor;
 using Firebase.Database;
+using Firebase.Extensions;
 using System;
 public partial class sunucusplash : MonoBehaviour
 {
@@ -111,7 +112,7 @@ public partial class sunucusplash : MonoBehaviour
 
 
         DatabaseReference reference2 = FirebaseDatabase.DefaultInstance.GetReference("OYUNACIKLINK");
-        reference2.GetValueAsync().ContinueWith(task => {
+        reference2.GetValueAsync().ContinueWithOnMainThread(task => {
 
             DataSnapshot datasnapshot = task.Result;
             sunucubilgistring = datasnapshot.GetRawJsonValue();
@@ -122,7 +123,7 @@ public partial class sunucusplash : MonoBehaviour
 
 
         DatabaseReference reference = FirebaseDatabase.DefaultInstance.GetReference("GAMEVERSION");
-        reference.GetValueAsync().ContinueWith(task => {
+        reference.GetValueAsync().ContinueWithOnMainThread(task => {
 
             DataSnapshot datasnapshot = task.Result;
             sunucuversionbundle = datasnapshot.GetRawJsonValue();
@@ -149,7 +150,7 @@ public partial class sunucusplash : MonoBehaviour
     {
 
         DatabaseReference reference = FirebaseDatabase.DefaultInstance.GetReference("OYUNACIK");
-        reference.GetValueAsync().ContinueWith(task => {
+        reference.GetValueAsync().ContinueWithOnMainThread(task => {
             DataSnapshot datasnapshot = task.Result;
             sunucubilgistring = datasnapshot.GetRawJsonValue();
             int.TryParse(sunucubilgistring, out sunucubilgiint);
@@ -170,7 +171,7 @@ public partial class sunucusplash : MonoBehaviour
     {
 
         DatabaseReference reference = FirebaseDatabase.DefaultInstance.GetReference("OYUNACIKMESAJ");
-        reference.GetValueAsync().ContinueWith(task => {
+        reference.GetValueAsync().ContinueWithOnMainThread(task => {
             DataSnapshot datasnapshot = task.Result;
             sunucubilgistring = datasnapshot.GetRawJsonValue();
 
@@ -178,7 +179,7 @@ public partial class sunucusplash : MonoBehaviour
         });
 
         DatabaseReference reference2 = FirebaseDatabase.DefaultInstance.GetReference("OYUNACIKLINK");
-        reference2.GetValueAsync().ContinueWith(task => {
+        reference2.GetValueAsync().ContinueWithOnMainThread(task => {
             DataSnapshot datasnapshot = task.Result;
             sunucubilgistring = datasnapshot.GetRawJsonValue();
             sunucubilgistring = sunucubilgistring.Substring(1, sunucubilgistring.Length - 2);
@@ -205,7 +206,7 @@ public partial class sunucusplash : MonoBehaviour
         {
             yazi2.text = "CHECKING YOUR ACCOUNT...";
             DatabaseReference reference = FirebaseDatabase.DefaultInstance.GetReference(sunucubolge + PlayerPrefs.GetString("sunucukullaniciismi") + "/Sifre");
-            reference.GetValueAsync().ContinueWith(task => {
+            reference.GetValueAsync().ContinueWithOnMainThread(task => {
                 DataSnapshot datasnapshot = task.Result;
                 sunucubilgistring = datasnapshot.GetRawJsonValue();
                 if (sunucubilgistring != null)
@@ -368,7 +369,7 @@ public partial class sunucusplash : MonoBehaviour
             yazi1.text = "PLEASE WAIT...";
             yazi2.text = "CHECKING YOUR ACCOUNT...";
             DatabaseReference reference = FirebaseDatabase.DefaultInstance.GetReference(sunucubolge + baglalogyazkullaniciadi.text + "/Sifre");
-            reference.GetValueAsync().ContinueWith(task =>
+            reference.GetValueAsync().ContinueWithOnMainThread(task =>
             {
                 DataSnapshot datasnapshot = task.Result;
                 sunucubilgistring = datasnapshot.GetRawJsonValue();

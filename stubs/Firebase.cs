@@ -2,11 +2,14 @@
 // server behind it: a small working replacement. It keeps one JSON tree, addressed by "/"-separated paths, in
 // database.json in Application.persistentDataPath, written through on every SetValueAsync so that the next start
 // sees it; a new file starts from the seed in Firebase/seed.json. The database URL the scripts set is never contacted.
+// Firebase.Extensions continues a task on Unity's main thread: here, the engine stand-in's loop.
+using System;
 using System.IO;
 using System.Reflection;
 using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Nodes;
+using System.Threading;
 using System.Threading.Tasks;
 using UnityEngine;
 
@@ -15,6 +18,22 @@ namespace Firebase
     public class FirebaseApp
     {
         public static FirebaseApp DefaultInstance { get; } = new FirebaseApp();
+    }
+}
+
+namespace Firebase.Extensions
+{
+    public static class TaskExtension
+    {
+        public static Task ContinueWithOnMainThread(this Task task, Action<Task> continuation)
+        {
+            return task.ContinueWith(continuation, CancellationToken.None, TaskContinuationOptions.HideScheduler, Engine.scheduler);
+        }
+
+        public static Task ContinueWithOnMainThread<T>(this Task<T> task, Action<Task<T>> continuation)
+        {
+            return task.ContinueWith(continuation, CancellationToken.None, TaskContinuationOptions.HideScheduler, Engine.scheduler);
+        }
     }
 }
 

@@ -1,6 +1,8 @@
 // Stand-in for the Unity engine (UnityEngine): not the engine, only what the game's scripts and the example host call.
-// Plain and deterministic: game time advances by a fixed step a frame; database callbacks run on the loop's own
-// single-threaded TaskScheduler, in order, between frames; a script's exception is printed and the loop goes on.
+// Plain and deterministic: game time advances by a fixed step a frame; database callbacks continued on the main thread
+// run on the loop's own single-threaded TaskScheduler, in order, between frames; a script's exception is printed and
+// the loop goes on. As in Unity, the game's work does not run as a task, so a plain ContinueWith runs on the thread
+// pool, where objects, coroutines, PlayerPrefs and scene loads throw.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -53,6 +55,7 @@ namespace UnityEngine
 
         public void SetActive(bool value)
         {
+            Engine.MainThread("SetActive");
             activeSelf = value;
         }
 
@@ -145,6 +148,7 @@ namespace UnityEngine
 
         public void StartCoroutine(IEnumerator routine)
         {
+            Engine.MainThread("StartCoroutine");
             Engine.Routine coroutine = new Engine.Routine { owner = this, steps = routine };
             if (Engine.Step(coroutine))
             {
@@ -185,6 +189,7 @@ namespace UnityEngine
 
         public static void LoadLevel(string name)
         {
+            Engine.MainThread("LoadLevel");
             Engine.pendingScene = name;
         }
 
@@ -196,6 +201,13 @@ namespace UnityEngine
         public static void Quit()
         {
             Engine.quit = true;
+        }
+    }
+
+    public class UnityException : Exception
+    {
+        public UnityException(string message) : base(message)
+        {
         }
     }
 
@@ -239,6 +251,7 @@ namespace UnityEngine
         {
             get
             {
+                Engine.MainThread("PlayerPrefs");
                 if (loadedFrom != file)
                 {
                     loadedFrom = file;
@@ -294,7 +307,7 @@ namespace UnityEngine
             public float resumeTime;
         }
 
-        class LoopScheduler : TaskScheduler
+        internal class LoopScheduler : TaskScheduler
         {
             readonly Queue<Task> queue = new Queue<Task>();
 
@@ -304,7 +317,7 @@ namespace UnityEngine
 
             public void Run(Action work)
             {
-                new Task(work).Start(this);
+                new Task(work, TaskCreationOptions.HideScheduler).Start(this);
                 while (queue.Count > 0)
                 {
                     Task task = queue.Dequeue();
@@ -325,13 +338,15 @@ namespace UnityEngine
         internal static List<GameObject> objects = new List<GameObject>();
         internal static List<Routine> routines = new List<Routine>();
         internal static string pendingScene;
-        static readonly LoopScheduler scheduler = new LoopScheduler();
+        internal static readonly LoopScheduler scheduler = new LoopScheduler();
+        static int mainThread = Environment.CurrentManagedThreadId;
 
         // All objects of the loaded scene, active or not, in the order they were made.
         public static IReadOnlyList<GameObject> sceneObjects => objects;
 
         public static void Load(string scene)
         {
+            mainThread = Environment.CurrentManagedThreadId;
             frameCount = 0;
             quit = false;
             pendingScene = null;
@@ -409,6 +424,15 @@ namespace UnityEngine
             for (int frames = (int)Math.Ceiling(seconds / deltaTime); frames > 0 && !quit; frames--)
             {
                 Frame();
+            }
+        }
+
+        // Unity's engine calls belong to the main thread, the one that runs the loop.
+        internal static void MainThread(string call)
+        {
+            if (Environment.CurrentManagedThreadId != mainThread)
+            {
+                throw new UnityException(call + " can only be called from the main thread.");
             }
         }
 
