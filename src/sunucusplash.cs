@@ -129,8 +129,8 @@ public partial class sunucusplash : MonoBehaviour
             sunucuversionbundle = datasnapshot.GetRawJsonValue();
             int.TryParse(sunucuversionbundle, out sunucuversionbundlecevir);
             appversion = Application.version;
-            appversioncevir1 = int.Parse(appversion.Substring(0, 1));
-            appversioncevir2 = int.Parse(appversion.Substring(2, 1));
+            appversioncevir1 = int.Parse(appversion.Split('.')[0]);
+            appversioncevir2 = int.Parse(appversion.Split('.')[1]);
             appversioncevir = (appversioncevir1 * 10 + appversioncevir2);
             if (sunucuversionbundlecevir > appversioncevir)
             {

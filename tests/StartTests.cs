@@ -37,6 +37,7 @@ public class StartTests
         Assert.False(Shown("ilkloginsayfasi"));
 
         Start();
+        Application.version = "10.2";
         Do("wait 8.9");
         Assert.False(Shown("ilkloginsayfasi"));
         Do("wait 0.2");
