@@ -435,7 +435,7 @@ public partial class sunucumainmenu : MonoBehaviour
     }
     public IEnumerator menutiklandiloginx()
     {
-        if (menulogyazkullaniciadi.text != string.Empty && menulogyazsifre1.text != string.Empty)
+        if (menulogyazkullaniciadi.text != string.Empty && menulogyazsifre1.text != string.Empty && menulogyazkullaniciadi.text.IndexOfAny(sunucusplash.yasakkarakterler) < 0)
         {
             baglabaglaniyorbekle.SetActive(true);
             FirebaseDatabase.DefaultInstance
@@ -534,7 +534,7 @@ public partial class sunucumainmenu : MonoBehaviour
     }
     public IEnumerator menutiklandiregisterx()
     {
-        if (menuregyazkullaniciadi.text != string.Empty && menuregyazsifre1.text != string.Empty && menuregyazsifre2.text != string.Empty)
+        if (menuregyazkullaniciadi.text != string.Empty && menuregyazsifre1.text != string.Empty && menuregyazsifre2.text != string.Empty && menuregyazkullaniciadi.text.IndexOfAny(sunucusplash.yasakkarakterler) < 0)
         {
             if (menuregyazsifre1.text == menuregyazsifre2.text)
             {

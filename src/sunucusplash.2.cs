@@ -14,7 +14,7 @@ public partial class sunucusplash : MonoBehaviour
     {
         if (tickonaykayitli.isOn == true)
         {
-            if (baglayazkullaniciadi.text != string.Empty && baglayazsifre1.text != string.Empty && baglayazsifre2.text != string.Empty)
+            if (baglayazkullaniciadi.text != string.Empty && baglayazsifre1.text != string.Empty && baglayazsifre2.text != string.Empty && (baglayazkullaniciadi.text + baglayazreferrername.text).IndexOfAny(yasakkarakterler) < 0)
             {
                 if (baglayazsifre1.text == baglayazsifre2.text)
                 {

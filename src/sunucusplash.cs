@@ -12,6 +12,8 @@ public partial class sunucusplash : MonoBehaviour
 {
 
     public string sunucubolge;
+    // A database key can't hold these: a name with one would reach another account's node.
+    public static readonly char[] yasakkarakterler = "/.#$[]".ToCharArray();
     public string sunucubilgistring;
     public int sunucubilgiint;
     public string sunucubilgistringarac;
@@ -360,7 +362,7 @@ public partial class sunucusplash : MonoBehaviour
 
     public IEnumerator logintiklandix()
     {
-        if (baglalogyazkullaniciadi.text != String.Empty && baglalogyazsifre1.text != String.Empty)
+        if (baglalogyazkullaniciadi.text != String.Empty && baglalogyazsifre1.text != String.Empty && baglalogyazkullaniciadi.text.IndexOfAny(yasakkarakterler) < 0)
         {
             ilkloginsayfasi.SetActive(false);
             loadingicon.SetActive(true);

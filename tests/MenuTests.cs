@@ -229,6 +229,9 @@ public class MenuTests
         Do("type menuregyazkullaniciadi taken", "type menuregyazsifre2 pw3", "click menutiklandiregister");
         Assert.True(Shown("baglahesapmevcut"));
         Assert.Null(Db("OYUNCULAR/carol"));
+        Do("close baglahesapbilgihatali", "type menuregyazkullaniciadi taken/YARISANSONARAC", "click menutiklandiregister");
+        Assert.True(Shown("baglahesapbilgihatali"));
+        Assert.Equal("0", Account("YARISANSONARAC", "taken"));
 
         Do("type menuregyazkullaniciadi carol", "click menutiklandiregister");
         Assert.Equal("123456", Account("Silversayisi", "carol"));

@@ -45,6 +45,12 @@ public class SplashTests
         Assert.True(Shown("ilkloginsayfasi"));
         Assert.Equal("\"old\"", Account("Sifre"));
         Assert.Null(Account("Silversayisi"));
+        Do("close baglahesapbilgihatali");
+        SignUp("bob/Sifre", "pw1");
+        Assert.True(Shown("baglahesapbilgihatali"));
+        SignUp("carol", "pw1", "bob/Sifre");
+        Assert.Null(Db("OYUNCULAR/carol"));
+        Assert.Equal("\"old\"", Account("Sifre"));
     }
 
     [Fact]
