@@ -99,6 +99,11 @@ public class HR_ModificationWheel : MonoBehaviour
         FirebaseDatabase.DefaultInstance
         .GetReference(""+sunucubolge + PlayerPrefs.GetString("sunucukullaniciismi") + "" + "/Silversayisi")
         .GetValueAsync().ContinueWithOnMainThread(task => {
+            if (task.IsFaulted)
+            {
+                baglabaglaniyorbekle.SetActive(false);
+                return;
+            }
             DataSnapshot snapshot = task.Result;
             sunucubilgistring = snapshot.GetRawJsonValue();
             Int32.TryParse(sunucubilgistring, out sunucubilgiint);

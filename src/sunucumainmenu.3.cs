@@ -442,6 +442,11 @@ public partial class sunucumainmenu : MonoBehaviour
                     .GetReference(sunucubolgemenu + menulogyazkullaniciadi.text + "/Sifre")
                         .GetValueAsync().ContinueWithOnMainThread(task =>
                         {
+                            if (task.IsFaulted)
+                            {
+                                baglabaglaniyorbekle.SetActive(false);
+                                return;
+                            }
                             DataSnapshot snapshot = task.Result;
                             sunucubilgimenustring = snapshot.GetRawJsonValue();
                             if (sunucubilgimenustring != null)
@@ -543,6 +548,11 @@ public partial class sunucumainmenu : MonoBehaviour
                     .GetReference(sunucubolgemenu + menuregyazkullaniciadi.text + "/YARISANSONARAC")
                         .GetValueAsync().ContinueWithOnMainThread(task =>
                         {
+                            if (task.IsFaulted)
+                            {
+                                baglabaglaniyorbekle.SetActive(false);
+                                return;
+                            }
                             DataSnapshot snapshot = task.Result;
                             sunucubilgimenustring = snapshot.GetRawJsonValue();
                             if (sunucubilgimenustring == null)

@@ -42,6 +42,11 @@ public partial class sunucumainmenu : MonoBehaviour
 		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
+			if (task.IsFaulted)
+			{
+				baglabaglaniyorbekle.SetActive (false);
+				return;
+			}
 			DataSnapshot snapshot = task.Result;
 			sunucubilgimenustring = snapshot.GetRawJsonValue();
 			Int32.TryParse(sunucubilgimenustring, out sunucubilgimenuint); 
@@ -91,6 +96,11 @@ public partial class sunucumainmenu : MonoBehaviour
 		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
+			if (task.IsFaulted)
+			{
+				baglabaglaniyorbekle.SetActive (false);
+				return;
+			}
 			DataSnapshot snapshot = task.Result;
 			sunucubilgimenustring = snapshot.GetRawJsonValue();
 			Int32.TryParse(sunucubilgimenustring, out sunucubilgimenuint); 
@@ -140,6 +150,11 @@ public partial class sunucumainmenu : MonoBehaviour
 		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
+			if (task.IsFaulted)
+			{
+				baglabaglaniyorbekle.SetActive (false);
+				return;
+			}
 			DataSnapshot snapshot = task.Result;
 			sunucubilgimenustring = snapshot.GetRawJsonValue();
 			Int32.TryParse(sunucubilgimenustring, out sunucubilgimenuint); 
@@ -188,6 +203,11 @@ public partial class sunucumainmenu : MonoBehaviour
 		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
+			if (task.IsFaulted)
+			{
+				baglabaglaniyorbekle.SetActive (false);
+				return;
+			}
 			DataSnapshot snapshot = task.Result;
 			sunucubilgimenustring = snapshot.GetRawJsonValue();
 			Int32.TryParse(sunucubilgimenustring, out sunucubilgimenuint); 
@@ -238,6 +258,11 @@ public partial class sunucumainmenu : MonoBehaviour
 		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
+			if (task.IsFaulted)
+			{
+				baglabaglaniyorbekle.SetActive (false);
+				return;
+			}
 			DataSnapshot snapshot = task.Result;
 			sunucubilgimenustring = snapshot.GetRawJsonValue();
 			Int32.TryParse(sunucubilgimenustring, out sunucubilgimenuint); 
@@ -286,6 +311,11 @@ public partial class sunucumainmenu : MonoBehaviour
 		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
+			if (task.IsFaulted)
+			{
+				baglabaglaniyorbekle.SetActive (false);
+				return;
+			}
 			DataSnapshot snapshot = task.Result;
 			sunucubilgimenustring = snapshot.GetRawJsonValue();
 			Int32.TryParse(sunucubilgimenustring, out sunucubilgimenuint); 
@@ -335,6 +365,11 @@ public partial class sunucumainmenu : MonoBehaviour
 		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
+			if (task.IsFaulted)
+			{
+				baglabaglaniyorbekle.SetActive (false);
+				return;
+			}
 			DataSnapshot snapshot = task.Result;
 			sunucubilgimenustring = snapshot.GetRawJsonValue();
 			Int32.TryParse(sunucubilgimenustring, out sunucubilgimenuint); 
@@ -383,6 +418,11 @@ public partial class sunucumainmenu : MonoBehaviour
 		FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Silversayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 			
 			
+			if (task.IsFaulted)
+			{
+				baglabaglaniyorbekle.SetActive (false);
+				return;
+			}
 			DataSnapshot snapshot = task.Result;
 			sunucubilgimenustring = snapshot.GetRawJsonValue();
 			Int32.TryParse(sunucubilgimenustring, out sunucubilgimenuint); 
@@ -433,6 +473,11 @@ public partial class sunucumainmenu : MonoBehaviour
 			FirebaseDatabase.DefaultInstance.GetReference (sunucubolgemenu + PlayerPrefs.GetString ("sunucukullaniciismi") + "/Medalsayisi").GetValueAsync ().ContinueWithOnMainThread (task => { 
 
 
+				if (task.IsFaulted)
+				{
+					baglabaglaniyorbekle.SetActive (false);
+					return;
+				}
 				DataSnapshot snapshot = task.Result;
 				sunucubilgimenustring = snapshot.GetRawJsonValue();
 				Int32.TryParse(sunucubilgimenustring, out sunucubilgimenuint);
@@ -488,6 +533,11 @@ public partial class sunucumainmenu : MonoBehaviour
 				FirebaseDatabase.DefaultInstance.GetReference ("ODEMELER/" + PlayerPrefs.GetString ("sunucukullaniciismi") + "/BTCmiktari").GetValueAsync ().ContinueWithOnMainThread (task => { 
 					
 					
+					if (task.IsFaulted)
+					{
+						baglabaglaniyorbekle.SetActive (false);
+						return;
+					}
 					DataSnapshot snapshot = task.Result;
 					sunucubilgimenustring = snapshot.GetRawJsonValue();
 					if(sunucubilgimenustring == null)

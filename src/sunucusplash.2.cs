@@ -24,6 +24,11 @@ public partial class sunucusplash : MonoBehaviour
                     yazi2.text = "CREATING YOUR ACCOUNT...";
                     FirebaseDatabase.DefaultInstance.GetReference(sunucubolge + baglayazkullaniciadi.text + "/" + "YARISANSONARAC").GetValueAsync().ContinueWithOnMainThread(task =>
                     {
+                        if (task.IsFaulted)
+                        {
+                            girissayfasinadon();
+                            return;
+                        }
                         DataSnapshot snapshot = task.Result;
                         sunucubilgistring = snapshot.GetRawJsonValue();
                         if (sunucubilgistring == null)

@@ -10,6 +10,11 @@ public partial class sunucusplash : MonoBehaviour
         FirebaseDatabase.DefaultInstance
             .GetReference($"{sunucubolge}{gecicikullaniciadi}/YARISANSONARAC")
             .GetValueAsync().ContinueWithOnMainThread(task => {
+                if (task.IsFaulted)
+                {
+                    girissayfasinadon();
+                    return;
+                }
                 DataSnapshot snapshot = task.Result;
                 sunucubilgistring = snapshot.GetRawJsonValue();
 

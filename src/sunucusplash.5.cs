@@ -96,6 +96,15 @@ public partial class sunucusplash : MonoBehaviour
         yield return null;
     }
 
+    // A database read that failed puts the login page back, as it was before the tap.
+    void girissayfasinadon()
+    {
+        ilkloginsayfasi.SetActive(true);
+        loadingicon.SetActive(false);
+        yazi1.text = "LOGIN - SIGN UP";
+        yazi2.text = "DO YOU WANT TO LOGIN?";
+    }
+
     int rastgelesayi()
     {
         using (var rng = new System.Security.Cryptography.RNGCryptoServiceProvider())

@@ -373,6 +373,11 @@ public partial class sunucusplash : MonoBehaviour
             DatabaseReference reference = FirebaseDatabase.DefaultInstance.GetReference(sunucubolge + baglalogyazkullaniciadi.text + "/Sifre");
             reference.GetValueAsync().ContinueWithOnMainThread(task =>
             {
+                if (task.IsFaulted)
+                {
+                    girissayfasinadon();
+                    return;
+                }
                 DataSnapshot datasnapshot = task.Result;
                 sunucubilgistring = datasnapshot.GetRawJsonValue();
                 if (sunucubilgistring != null)
